@@ -11,10 +11,10 @@ namespace zalnerix
     {
         protected Panel CurrentPanel;
         /// <summary>
-        /// Equals the panel width (285) and the client width, so a panel placed here sits just
-        /// outside the visible area.
+        /// Set by the constructor to the panel width as scaled, which equals the client width, so
+        /// a panel placed here sits just outside the visible area.
         /// </summary>
-        protected Point HidePosition = new Point(285, 0);
+        protected Point HidePosition;
         protected Point OpenPosition = new Point(0, 0);
         protected int UserId;
 
@@ -112,6 +112,7 @@ namespace zalnerix
         public Form1()
         {
             InitializeComponent();
+            HidePosition = new Point(panel1.Width, 0);
             CurrentPanel = panel1;
         }
 
