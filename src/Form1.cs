@@ -154,8 +154,9 @@ namespace zalnerix
             StreamReader sr = new StreamReader(res.GetResponseStream());
             char[] chars = new char[256];
             // Only one read of at most 256 characters is taken, so the whole reply must fit in
-            // that.
+            // that; the response is closed then, which frees its connection for later requests.
             int len = sr.Read(chars, 0, 256);
+            res.Close();
             if (len <= 0)
             {
                 SetPanel1Error("No data received.");
@@ -273,6 +274,7 @@ namespace zalnerix
             StreamReader sr = new StreamReader(res.GetResponseStream());
             char[] chars = new char[256];
             int len = sr.Read(chars, 0, 256);
+            res.Close();
             if (len <= 0)
             {
                 SetPanel2Error("No data received.");
