@@ -214,9 +214,9 @@ namespace zalnerix
             int nuid = ParseTextBox(nuidTextBox);
             int cnuid = ParseTextBox(cnuidTextBox);
 
-            // Reads the ID from the second panel only when the first panel has not already
-            // supplied one.
-            if (UserId <= 0 && cuidTextBox1.Enabled)
+            // Reads the ID from the second panel on every click, unless the first panel has
+            // supplied one and disabled the box.
+            if (cuidTextBox1.Enabled)
             {
                 UserId = ParseTextBox(cuidTextBox1);
             }
