@@ -152,19 +152,17 @@ namespace zalnerix
             }
 
             StreamReader sr = new StreamReader(res.GetResponseStream());
-            char[] chars = new char[256];
-            // Only one read of at most 256 characters is taken, so the whole reply must fit in
-            // that; the response is closed then, which frees its connection for later requests.
-            int len = sr.Read(chars, 0, 256);
+            // The whole reply is read, however long and in however many pieces it comes; the
+            // response is closed then, which frees its connection for later requests.
+            string data = sr.ReadToEnd();
             res.Close();
-            if (len <= 0)
+            if (data.Length <= 0)
             {
                 SetPanel1Error("No data received.");
                 submitButton.Enabled = true;
                 return;
             }
 
-            string data = new string(chars);
             dynamic jdata;
             try
             { 
@@ -272,17 +270,15 @@ namespace zalnerix
             }
 
             StreamReader sr = new StreamReader(res.GetResponseStream());
-            char[] chars = new char[256];
-            int len = sr.Read(chars, 0, 256);
+            string data = sr.ReadToEnd();
             res.Close();
-            if (len <= 0)
+            if (data.Length <= 0)
             {
                 SetPanel2Error("No data received.");
                 submitButton2.Enabled = true;
                 return;
             }
 
-            string data = new string(chars);
             dynamic jdata;
             try
             {
