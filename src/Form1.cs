@@ -224,7 +224,7 @@ namespace zalnerix
                 // ints and labels are paired by index, so each invalid value marks its own field.
                 int[] ints = { UserId, nuid, cnuid };
                 Label[] labels = { errorLabel6, errorLabel3, errorLabel4 };
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < ints.Length; i++)
                 {
                     if (ints[i] <= 0)
                         labels[i].Text = "*"; 
